@@ -144,7 +144,7 @@ namespace DarkexeEditor
             ini = new IniManager.Cinimanager();
             // The settings file is looked up in the current working directory, which need not be
             // the folder of the executable.
-            ini.LoadSettingsData(System.IO.Directory.GetCurrentDirectory() + "\\Priv2Editor.ini");
+            ini.LoadSettingsData(System.IO.Directory.GetCurrentDirectory() + "/Priv2Editor.ini");
             // Entries 0 to 18 of the ini array label Ship fields value00 to value18, so the array
             // needs at least 19 entries. The cargo labels below follow the same mapping.
             label_PS_value00.Text = ini.priv2editorsettings.DARKEXEPlayerShipValue[0];
@@ -1609,13 +1609,13 @@ namespace DarkexeEditor
         // Menu File
         private void menuItem2_Click(object sender, System.EventArgs e)
         {
-            // Save becomes enabled before the open result is known; the save handler checks dark
-            // for null to cover an open that returned nothing.
-            menuItem3.Enabled = true;
-            dark = CAppDarkexe.Open();
-            // Only a non-null result updates the window, but a null result still replaces dark.
-            if (dark != null)
+            // Only a file that was opened replaces dark and enables Save; Cancel keeps the loaded
+            // file as it was.
+            CDark opened = CAppDarkexe.Open();
+            if (opened != null)
             {
+                dark = opened;
+                menuItem3.Enabled = true;
                 label_Filename.Text = CAppDarkexe.GetFilename();
                 tabControl1.Enabled = true;
                 radioButton_DOS.Enabled = false;
@@ -1661,24 +1661,24 @@ namespace DarkexeEditor
 
                     // Case numbers follow the item order of comboBox_Ship, which is also the Ship
                     // slot order 0 to 17.
-                    case 0: pictureBox_Ship.Image = Image.FromFile(@"images\ship\Ship_Drakkar.png"); break; //Drakkar KN01
-                    case 1: pictureBox_Ship.Image = Image.FromFile(@"images\ship\Ship_Danrik.png"); break; //Danrik KN02
-                    case 2: pictureBox_Ship.Image = Image.FromFile(@"images\ship\Ship_Duress.png"); break; // Duress ML01
-                    case 3: pictureBox_Ship.Image = Image.FromFile(@"images\ship\Ship_Ketzer.png"); break; //Ketzer ML02
-                    case 4: pictureBox_Ship.Image = Image.FromFile(@"images\ship\Ship_Faldari.png"); break; //Faldari ML03
-                    case 5: pictureBox_Ship.Image = Image.FromFile(@"images\ship\Ship_FaldariMkII.png"); break; //Faldari MkII ML3A
-                    case 6: pictureBox_Ship.Image = Image.FromFile(@"images\ship\Ship_Freij.png"); break; //Freij ML06
-                    case 7: pictureBox_Ship.Image = Image.FromFile(@"images\ship\Ship_FreijMk2.png"); break; //Freij MKII ML6A
-                    case 8: pictureBox_Ship.Image = Image.FromFile(@"images\ship\Ship_Straith.png"); break; //Straith PL01
-                    case 9: pictureBox_Ship.Image = Image.FromFile(@"images\ship\Ship_Valacia.png"); break; //Velacia PL02
-                    case 10: pictureBox_Ship.Image = Image.FromFile(@"images\ship\Ship_Skecis.png"); break; //Skecis PL03
-                    case 11: pictureBox_Ship.Image = Image.FromFile(@"images\ship\Ship_SkecisMKII.png"); break; //Skecis MkII PL3A
-                    case 12: pictureBox_Ship.Image = Image.FromFile(@"images\ship\Ship_Kalrechi.png"); break; //Kalrechi PL04
-                    case 13: pictureBox_Ship.Image = Image.FromFile(@"images\ship\Ship_Aurora.png"); break; //Aurora PR01
-                    case 14: pictureBox_Ship.Image = Image.FromFile(@"images\ship\Ship_Schamane.png"); break; //Schamane PR02
-                    case 15: pictureBox_Ship.Image = Image.FromFile(@"images\ship\Ship_Karnenan.png"); break; //Karnenan PR03
-                    case 16: pictureBox_Ship.Image = Image.FromFile(@"images\ship\Ship_Jendevi.png"); break; //Jendevi PR04
-                    case 17: pictureBox_Ship.Image = Image.FromFile(@"images\ship\Ship_Ikarus.png"); break; //Ikarus PR05
+                    case 0: pictureBox_Ship.Image = Image.FromFile("images/ship/Ship_Drakkar.png"); break; //Drakkar KN01
+                    case 1: pictureBox_Ship.Image = Image.FromFile("images/ship/Ship_Danrik.png"); break; //Danrik KN02
+                    case 2: pictureBox_Ship.Image = Image.FromFile("images/ship/Ship_Duress.png"); break; // Duress ML01
+                    case 3: pictureBox_Ship.Image = Image.FromFile("images/ship/Ship_Ketzer.png"); break; //Ketzer ML02
+                    case 4: pictureBox_Ship.Image = Image.FromFile("images/ship/Ship_Faldari.png"); break; //Faldari ML03
+                    case 5: pictureBox_Ship.Image = Image.FromFile("images/ship/Ship_FaldariMkII.png"); break; //Faldari MkII ML3A
+                    case 6: pictureBox_Ship.Image = Image.FromFile("images/ship/Ship_Freij.png"); break; //Freij ML06
+                    case 7: pictureBox_Ship.Image = Image.FromFile("images/ship/Ship_FreijMk2.png"); break; //Freij MKII ML6A
+                    case 8: pictureBox_Ship.Image = Image.FromFile("images/ship/Ship_Straith.png"); break; //Straith PL01
+                    case 9: pictureBox_Ship.Image = Image.FromFile("images/ship/Ship_Valacia.png"); break; //Velacia PL02
+                    case 10: pictureBox_Ship.Image = Image.FromFile("images/ship/Ship_Skecis.png"); break; //Skecis PL03
+                    case 11: pictureBox_Ship.Image = Image.FromFile("images/ship/Ship_SkecisMKII.png"); break; //Skecis MkII PL3A
+                    case 12: pictureBox_Ship.Image = Image.FromFile("images/ship/Ship_Kalrechi.png"); break; //Kalrechi PL04
+                    case 13: pictureBox_Ship.Image = Image.FromFile("images/ship/Ship_Aurora.png"); break; //Aurora PR01
+                    case 14: pictureBox_Ship.Image = Image.FromFile("images/ship/Ship_Schamane.png"); break; //Schamane PR02
+                    case 15: pictureBox_Ship.Image = Image.FromFile("images/ship/Ship_Karnenan.png"); break; //Karnenan PR03
+                    case 16: pictureBox_Ship.Image = Image.FromFile("images/ship/Ship_Jendevi.png"); break; //Jendevi PR04
+                    case 17: pictureBox_Ship.Image = Image.FromFile("images/ship/Ship_Ikarus.png"); break; //Ikarus PR05
                                                                                                             
                 }
             }
@@ -1709,12 +1709,12 @@ namespace DarkexeEditor
                 switch (comboBox_Freighter.SelectedIndex)
                 {
                     // Case numbers follow the item order of comboBox_Freighter, not the Ship slot.
-                    case 0: pictureBox_Freighter.Image = Image.FromFile(@"images\ship\Cargo_GEATransitCR01.png"); break; //Gea Transit CR01
-                    case 1: pictureBox_Freighter.Image = Image.FromFile(@"images\ship\Cargo_GEATransitMk2CR1a.png"); break; //Gea MKII CR1a
-                    case 2: pictureBox_Freighter.Image = Image.FromFile(@"images\ship\Cargo_OganCR02.png"); break; //Ogan CR02
-                    case 3: pictureBox_Freighter.Image = Image.FromFile(@"images\ship\Cargo_ILIACR03.png"); break; //Ilja CR03
-                    case 4: pictureBox_Freighter.Image = Image.FromFile(@"images\ship\Cargo_ILIAMkIICR2a.png"); break; //Ilja MKII CR3a
-                    case 5: pictureBox_Freighter.Image = Image.FromFile(@"images\ship\Cargo_MonolithCR04.png"); break; //Monolith CR04
+                    case 0: pictureBox_Freighter.Image = Image.FromFile("images/ship/Cargo_GEATransitCR01.png"); break; //Gea Transit CR01
+                    case 1: pictureBox_Freighter.Image = Image.FromFile("images/ship/Cargo_GEATransitMk2CR1a.png"); break; //Gea MKII CR1a
+                    case 2: pictureBox_Freighter.Image = Image.FromFile("images/ship/Cargo_OganCR02.png"); break; //Ogan CR02
+                    case 3: pictureBox_Freighter.Image = Image.FromFile("images/ship/Cargo_ILIACR03.png"); break; //Ilja CR03
+                    case 4: pictureBox_Freighter.Image = Image.FromFile("images/ship/Cargo_ILIAMkIICR2a.png"); break; //Ilja MKII CR3a
+                    case 5: pictureBox_Freighter.Image = Image.FromFile("images/ship/Cargo_MonolithCR04.png"); break; //Monolith CR04
 
                 }
             }

@@ -18,7 +18,7 @@ namespace DarkexeEditor
         /// <summary>
         /// The form uses slots 0 to 17 for player ships and the slots from 18 up for cargo ships.
         /// </summary>
-        public Ship[] Ship = new Ship[23];
+        public Ship[] Ship = new Ship[24];
 
         public Module[] Module = new Module[22];
 
@@ -37,7 +37,7 @@ namespace DarkexeEditor
             // The form shows 1 as WIN and every other value as DOS.
             DOSWIN = 1;      // 1 = WIN (Steam Version), 2 = DOS GOG (Directory Version) 3 = CD Version
 
-            for (int i = 0; i < 23; i++)
+            for (int i = 0; i < 24; i++)
             {
                 this.Ship[i] = new Ship();
             }
