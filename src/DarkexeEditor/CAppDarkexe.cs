@@ -69,25 +69,17 @@ namespace DarkexeEditor
                 }
             }
             BinaryReader reader = new BinaryReader(new MemoryStream(data));
-            object[][] tables = Tables(dark);
-            for (int t = 0; t < tables.Length; t++)
+            EachField(dark, offsets, reader.BaseStream, (record, field) =>
             {
-                reader.BaseStream.Seek(offsets[t], SeekOrigin.Begin);
-                foreach (object record in tables[t])
+                if (field.PropertyType == typeof(string))
                 {
-                    foreach (PropertyInfo field in Fields(record))
-                    {
-                        if (field.PropertyType == typeof(string))
-                        {
-                            field.SetValue(record, Encoding.ASCII.GetString(reader.ReadBytes(CODENAMELENGTH)).Split('\0')[0]);
-                        }
-                        else
-                        {
-                            field.SetValue(record, reader.ReadUInt32());
-                        }
-                    }
+                    field.SetValue(record, Encoding.ASCII.GetString(reader.ReadBytes(CODENAMELENGTH)).Split('\0')[0]);
                 }
-            }
+                else
+                {
+                    field.SetValue(record, reader.ReadUInt32());
+                }
+            });
             CAppDarkexe.filename = filename;
             return dark;
         }
@@ -111,28 +103,20 @@ namespace DarkexeEditor
                 return;
             }
             BinaryWriter writer = new BinaryWriter(new MemoryStream(data));
-            object[][] tables = Tables(dark);
-            for (int t = 0; t < tables.Length; t++)
+            EachField(dark, offsets, writer.BaseStream, (record, field) =>
             {
-                writer.Seek((int)offsets[t], SeekOrigin.Begin);
-                foreach (object record in tables[t])
+                if (field.PropertyType == typeof(string))
                 {
-                    foreach (PropertyInfo field in Fields(record))
-                    {
-                        if (field.PropertyType == typeof(string))
-                        {
-                            byte[] name = new byte[CODENAMELENGTH];
-                            string value = (string)field.GetValue(record);
-                            Encoding.ASCII.GetBytes(value, 0, Math.Min(value.Length, CODENAMELENGTH), name, 0);
-                            writer.Write(name);
-                        }
-                        else
-                        {
-                            writer.Write((uint)field.GetValue(record));
-                        }
-                    }
+                    byte[] name = new byte[CODENAMELENGTH];
+                    string value = (string)field.GetValue(record);
+                    Encoding.ASCII.GetBytes(value, 0, Math.Min(value.Length, CODENAMELENGTH), name, 0);
+                    writer.Write(name);
                 }
-            }
+                else
+                {
+                    writer.Write((uint)field.GetValue(record));
+                }
+            });
             File.WriteAllBytes(dark.filename, data);
         }
 
@@ -145,19 +129,24 @@ namespace DarkexeEditor
         }
 
         /// <summary>
-        /// The Ship, Module, Missile and Gun arrays of dark, in the order of FindTables.
+        /// Runs action on every field of the Ship, Module, Missile and Gun records of dark in file
+        /// order, with stream placed at each table's offset from FindTables first.
         /// </summary>
-        private static object[][] Tables(CDark dark)
+        private static void EachField(CDark dark, long[] offsets, Stream stream, Action<object, PropertyInfo> action)
         {
-            return new object[][] { dark.Ship, dark.Module, dark.Missile, dark.Gun };
-        }
-
-        /// <summary>
-        /// The fields value00, value01, ... of a record, in file order.
-        /// </summary>
-        private static PropertyInfo[] Fields(object record)
-        {
-            return record.GetType().GetProperties().OrderBy(field => field.Name).ToArray();
+            object[][] tables = { dark.Ship, dark.Module, dark.Missile, dark.Gun };
+            for (int t = 0; t < tables.Length; t++)
+            {
+                stream.Seek(offsets[t], SeekOrigin.Begin);
+                foreach (object record in tables[t])
+                {
+                    // value00, value01, ... sort by name into file order.
+                    foreach (PropertyInfo field in record.GetType().GetProperties().OrderBy(property => property.Name))
+                    {
+                        action(record, field);
+                    }
+                }
+            }
         }
 
         /// <summary>
