@@ -1651,6 +1651,8 @@ namespace DarkexeEditor
             button_PS_Accept.Visible = false;
             // Only a missing file is caught here; any other error from Image.FromFile leaves this
             // handler as an exception. The image paths are relative to the current directory.
+            // The picture that is replaced is disposed below, which frees its image handle.
+            Image previous = pictureBox_Ship.Image;
             try
             {
                 // Hidden first, so an error left from an earlier selection disappears once a
@@ -1694,6 +1696,10 @@ namespace DarkexeEditor
                 // Clears the previous ship's picture so it is not shown beside the error text.
                 pictureBox_Ship.Image = null;
             }
+            if (previous != null && previous != pictureBox_Ship.Image)
+            {
+                previous.Dispose();
+            }
         }
 
         // Cargo Ships
@@ -1703,6 +1709,7 @@ namespace DarkexeEditor
             // slot 20.
             ShowValues(2, comboBox_Freighter.SelectedIndex + 18);
             button_CS_Accept.Visible = false;
+            Image previous = pictureBox_Freighter.Image;
             try
             {
                 label_imageError_CargoShip.Visible = false;
@@ -1730,6 +1737,10 @@ namespace DarkexeEditor
                 // Clears the previous cargo ship's picture so it is not shown beside the error
                 // text.
                 pictureBox_Freighter.Image = null;
+            }
+            if (previous != null && previous != pictureBox_Freighter.Image)
+            {
+                previous.Dispose();
             }
         }
 

@@ -125,6 +125,36 @@ namespace Priv2Editor.Tests
         }
 
         [Fact]
+        public void CancellingASecondLoadKeepsTheLoadedFile()
+        {
+            string path = DarkexeFile.Write(DarkexeFile.Make(true));
+            Start(output);
+            Load(path);
+            CDark loaded = Get<CDark>("dark");
+            // Closes the load dialog as its Cancel button does, once it is open.
+            Timer cancel = new Timer { Interval = 200 };
+            cancel.Tick += (sender, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (open != form)
+                    {
+                        cancel.Stop();
+                        open.Close();
+                        return;
+                    }
+                }
+            };
+            cancel.Start();
+
+            Call("menuItem2_Click", null, EventArgs.Empty);
+            Get<ComboBox>("comboBox_Ship").SelectedIndex = 4;
+
+            Assert.Same(loaded, Get<CDark>("dark"));
+            Assert.Equal("SHIP4", Get<TextBox>("textBox_PS_Codename").Text);
+        }
+
+        [Fact]
         public void AboutShowsTheEditorsTitleAndOkClosesIt()
         {
             Start(output);
