@@ -148,6 +148,7 @@ namespace Priv2Editor.Tests
             cancel.Start();
 
             Call("menuItem2_Click", null, EventArgs.Empty);
+            cancel.Dispose();
             Get<ComboBox>("comboBox_Ship").SelectedIndex = 4;
 
             Assert.Same(loaded, Get<CDark>("dark"));
