@@ -2202,7 +2202,7 @@ namespace DarkexeEditor
             // Equipment edits have no Accept button. Each keystroke whose text parses as uint is
             // written straight into dark. Text that does not parse is ignored and the last valid
             // value stays. So deleting "12" down to an empty box leaves 1 stored.
-            if (textBox_Module_Price.Focused == true)
+            if (textBox_Module_Price.Focused)
             {
                 uint value;
                 if (uint.TryParse(textBox_Module_Price.Text, out value))
@@ -2216,7 +2216,7 @@ namespace DarkexeEditor
 
         private void textBox_Module_Amount_TextChanged(object sender, EventArgs e)
         {
-            if (textBox_Module_Amount.Focused == true)
+            if (textBox_Module_Amount.Focused)
             {
                 uint value;
                 if (uint.TryParse(textBox_Module_Amount.Text, out value))
@@ -2228,7 +2228,7 @@ namespace DarkexeEditor
 
         private void textBox_Missile_Price_TextChanged(object sender, EventArgs e)
         {
-            if (textBox_Missile_Price.Focused == true)
+            if (textBox_Missile_Price.Focused)
             {
                 uint value;
                 if (uint.TryParse(textBox_Missile_Price.Text, out value))
@@ -2240,7 +2240,7 @@ namespace DarkexeEditor
 
         private void textBox_Missile_Amount_TextChanged(object sender, EventArgs e)
         {
-            if (textBox_Missile_Amount.Focused == true)
+            if (textBox_Missile_Amount.Focused)
             {
                 uint value;
                 if (uint.TryParse(textBox_Missile_Amount.Text, out value))
@@ -2252,7 +2252,7 @@ namespace DarkexeEditor
 
         private void textBox_Gun_Price_TextChanged(object sender, EventArgs e)
         {
-            if (textBox_Gun_Price.Focused == true)
+            if (textBox_Gun_Price.Focused)
             {
                 uint value;
                 if (uint.TryParse(textBox_Gun_Price.Text, out value))
@@ -2264,7 +2264,7 @@ namespace DarkexeEditor
 
         private void textBox_Gun_Amount_TextChanged(object sender, EventArgs e)
         {
-            if (textBox_Gun_Amount.Focused == true)
+            if (textBox_Gun_Amount.Focused)
             {
                 uint value;
                 if (uint.TryParse(textBox_Gun_Amount.Text, out value))
