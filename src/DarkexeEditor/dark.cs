@@ -37,22 +37,22 @@ namespace DarkexeEditor
             // The form shows 1 as WIN and every other value as DOS.
             DOSWIN = 1;      // 1 = WIN (Steam Version), 2 = DOS GOG (Directory Version) 3 = CD Version
 
-            for (int i = 0; i < 24; i++)
+            for (int i = 0; i < this.Ship.Length; i++)
             {
                 this.Ship[i] = new Ship();
             }
 
-            for (int i = 0; i < 22; i++)
+            for (int i = 0; i < this.Module.Length; i++)
             {
                 this.Module[i] = new Module();
             }
 
-            for (int i = 0; i < 9; i++)
+            for (int i = 0; i < this.Gun.Length; i++)
             {
                 this.Gun[i] = new Gun();
             }
 
-            for (int i = 0; i < 9; i++)
+            for (int i = 0; i < Missile.Length; i++)
             {
                 Missile[i] = new Missile();
             }
